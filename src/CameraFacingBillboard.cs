@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public partial class CameraFacingBillboard : MonoBehaviour
+{
+    public CameraFacingBillboard(){
+
+    }
+	void  Update (){
+		transform.LookAt (transform.position + m_Camera.transform.rotation * Vector3.forward, m_Camera.transform.rotation  * Vector3.up);
+	}
+}
