@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class CameraFacingBillboard : MonoBehaviour
 {
+	public Camera m_Camera;
     public CameraFacingBillboard(){
 
     }

@@ -3,6 +3,7 @@ using UnityEngine;
 public partial class PlayerMovement : MonoBehaviour {
 	private const float turnSmoothing = 1f;
 	private const float speed = 12f;
+	CharacterController characterController;
 
 	public PlayerMovement(){
 		
