@@ -3,9 +3,6 @@ using UnityEngine;
 public partial class CameraFacingBillboard : MonoBehaviour
 {
 	public Camera m_Camera;
-    public CameraFacingBillboard(){
-
-    }
 	void  Update (){
 		transform.LookAt (transform.position + m_Camera.transform.rotation * Vector3.forward, m_Camera.transform.rotation  * Vector3.up);
 	}
